@@ -247,7 +247,11 @@ public class createLayout : MonoBehaviour {
     y = Screen.height/2;
 
 		// The area spans x - 305 to x - 5, which leaves 5 pixels between the list and the buttons.
-		GUILayout.BeginArea (new Rect (x-305, y, 300, 200), GUI.skin.window);
+		Rect box = new Rect (x-305, y, 300, 200);
+		// Read before BeginArea, while mousePosition is in screen space, so that a row scrolled
+		// out of the box can't be hit.
+		bool inBox = box.Contains(Event.current.mousePosition);
+		GUILayout.BeginArea (box, GUI.skin.window);
 
 		scrollPosition = GUILayout.BeginScrollView (scrollPosition, false, true);
 		
@@ -260,7 +264,7 @@ public class createLayout : MonoBehaviour {
 			GUILayout.Label(str, GUI.skin.box,GUILayout.ExpandWidth(true));
 			// Both the rect and mousePosition are in the scroll view's local space, so the hit
 			// test follows scrolling.
-			if(GUILayoutUtility.GetLastRect().Contains(Event.current.mousePosition) && Input.GetMouseButtonDown(0)) {
+			if(inBox && GUILayoutUtility.GetLastRect().Contains(Event.current.mousePosition) && Input.GetMouseButtonDown(0)) {
 				AudioPlay(str);
 			}
 		}
@@ -296,7 +300,9 @@ public class createLayout : MonoBehaviour {
     y = Screen.height/2;
 
 		// The area is offset by 60 so that it lines up with the dance button.
-		GUILayout.BeginArea (new Rect (x-305, y+60, 300, 200), GUI.skin.window);
+		Rect box = new Rect (x-305, y+60, 300, 200);
+		bool inBox = box.Contains(Event.current.mousePosition);
+		GUILayout.BeginArea (box, GUI.skin.window);
 		
 		scrollPosition = GUILayout.BeginScrollView (scrollPosition, false, true);
 		
@@ -306,7 +312,7 @@ public class createLayout : MonoBehaviour {
 		foreach (string str in d_names) {	
 			
 			GUILayout.Label(str, GUI.skin.box,GUILayout.ExpandWidth(true));
-			if(GUILayoutUtility.GetLastRect().Contains(Event.current.mousePosition) && Input.GetMouseButtonDown(0)) {
+			if(inBox && GUILayoutUtility.GetLastRect().Contains(Event.current.mousePosition) && Input.GetMouseButtonDown(0)) {
 				DancePlay(str);
 			}
 		}

@@ -33,12 +33,17 @@ public class LayoutTests {
 		Assert.Equal("audio5", host.layout.aSource.clip.name);
 		Assert.True(host.layout.aSource.isPlaying);
 		Assert.True(host.layout.aSource.loop);
+		// Just below the 200-pixel box, where a scrolled-out row lies.
+		host.Click(1520, 540 + 7 * 30 + 5);
+		Assert.Equal("audio5", host.layout.aSource.clip.name);
 	}
 
 	[Fact]
 	public void PickedDancePlaysItsAnimation() {
 		host.Click(1830, 620);
 		host.Click(1520, 600 + 4 * 30 + 5);
+		Assert.Equal("HipHop02", host.layout.char1.animation.playing);
+		host.Click(1520, 600 + 7 * 30 + 5);
 		Assert.Equal("HipHop02", host.layout.char1.animation.playing);
 	}
 
